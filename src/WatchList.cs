@@ -43,18 +43,18 @@ namespace ZalleDor
                 {
                     List<string> aclogWatchList = FileFunctions.ReadAsciiFile(aclogPath, true);
 
-                    foreach (string aclogWatchListRecords in aclogWatchList)
+                    foreach (string aclogWatchListLine in aclogWatchList)
                     {
-                        VariablesWatchListRecords watchlist = new VariablesWatchListRecords();
+                        VariablesWatchListRecords record = new VariablesWatchListRecords();
 
-                        List<string> str = StringFunctions.ParseCommaDelimitedData(aclogWatchListRecords);
+                        List<string> fields = StringFunctions.ParseCommaDelimitedData(aclogWatchListLine);
 
                         // A line with too few fields throws here. The message box then reports it,
                         // lines already added stay, and later lines are skipped.
-                        watchlist.Call = str[(int)(ACLogWatchlistPositions.Call)];
-                        watchlist.Description = str[(int)(ACLogWatchlistPositions.Description)];
+                        record.Call = fields[(int)(ACLogWatchlistPositions.Call)];
+                        record.Description = fields[(int)(ACLogWatchlistPositions.Description)];
 
-                        WatchListRecords.WatchlistRecords.Add(watchlist);
+                        WatchListRecords.WatchlistRecords.Add(record);
                     }
                 }
             }
@@ -68,9 +68,9 @@ namespace ZalleDor
         {
             // The match is exact and case-sensitive. With duplicate calls the first loaded entry
             // wins. A call not in the list gives an empty string.
-            VariablesWatchListRecords sl = WatchListRecords.WatchlistRecords.Find(x => x.Call == Callsign);
-            if (sl != null)
-                return sl.Description;
+            VariablesWatchListRecords record = WatchListRecords.WatchlistRecords.Find(x => x.Call == Callsign);
+            if (record != null)
+                return record.Description;
             else
                 return "";
         }
@@ -79,8 +79,8 @@ namespace ZalleDor
         {
             try
             {
-                VariablesWatchListRecords sl = WatchListRecords.WatchlistRecords.Find(x => x.Call == Callsign);
-                if (sl != null)
+                VariablesWatchListRecords record = WatchListRecords.WatchlistRecords.Find(x => x.Call == Callsign);
+                if (record != null)
                     return true;
                 else
                     return false;
